@@ -1,4 +1,3 @@
-using Core.Themes;
 using Xamarin.Forms;
 using System.Collections.Generic;
 using Core;
